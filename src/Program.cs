@@ -12,6 +12,7 @@ internal sealed class _SmallBasicProgram
         Microsoft.SmallBasic.Library.TextWindow.PauseIfVisible();
         Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.EndProgram();
     }
+    internal static void Main() { _Main(); }
     public _SmallBasicProgram() {
     }
 }
